@@ -6,29 +6,28 @@ namespace MetaVideoEditorEvolved.Engine.Tests
 {
     public class ApplicationPathTests
     {
-        private static readonly string MachineData =
-            Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
+        private static readonly string ProgramFolder = Path.Combine(
+            Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "MetaVideoEditorEvolved");
 
         static ApplicationPathTests()
         {
             // Runs before ApplicationPath's first use (no other test uses it): its folders must be made anew.
-            string folder = Path.Combine(MachineData, "MetaVideoEditorEvolved");
-            if (Directory.Exists(folder))
+            if (Directory.Exists(ProgramFolder))
             {
-                Directory.Delete(folder, true);
+                Directory.Delete(ProgramFolder, true);
             }
         }
 
         [Fact]
         public void CommonApplicationDataIsTheProgramFolderInTheMachineWideDataFolder()
         {
-            Assert.Equal(Path.Combine(MachineData, "MetaVideoEditorEvolved"), ApplicationPath.CommonApplicationData);
+            Assert.Equal(ProgramFolder, ApplicationPath.CommonApplicationData);
         }
 
         [Fact]
         public void AddInConfigurationIsCreatedOnFirstUse()
         {
-            Assert.Equal(Path.Combine(MachineData, "MetaVideoEditorEvolved", "AddIn"), ApplicationPath.AddInConfiguration);
+            Assert.Equal(Path.Combine(ProgramFolder, "AddIn"), ApplicationPath.AddInConfiguration);
             Assert.True(Directory.Exists(ApplicationPath.AddInConfiguration));
         }
     }
